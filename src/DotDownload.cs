@@ -2,8 +2,6 @@ using Autodesk.Revit.Attributes;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 
-using ZH.Common.LogInfos;
-using ZH.Common.ToolsHelpers;
 using ZH.Revit.Plugin.Common.Attributes;
 using ZH.Revit.Plugin.Common.RevitDataPackage;
 using ZH.Revit.Plugin.Common.ZHRevit;
